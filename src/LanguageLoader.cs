@@ -24,8 +24,8 @@ public class LanguageLoader : MonoBehaviour {
 	{
 		
 
-		// Every table gets the same length, IndexSize. Both loops in Update run to the full
-		// length, so they also visit slots past the last filled entry.
+		// Every table but UN_KEY_COMMONLANG gets the same length, IndexSize. Both loops in Update
+		// run to the full length of their key table.
 		UpdateLanguageComplete = new bool[IndexSize];
 		
 		USA = new string[IndexSize];
@@ -60,7 +60,7 @@ public class LanguageLoader : MonoBehaviour {
 		//============================ Character ========================================//
 		
 		
-		UN_KEY_COMMONLANG = new int[IndexSize];
+		UN_KEY_COMMONLANG = new int[58];
 	
 		// This maps a label index to the number used in its PlayerPrefs key. Index 3 is stored as
 		// "LANG3".
@@ -733,8 +733,7 @@ public class LanguageLoader : MonoBehaviour {
 	//==================================================== USA LANGUAGE ==================================================//			
 				switch(AppCount.LanguageSelected){
 			case 1:
-				// This loop runs over IndexSize entries, not only the 58 defined labels, so
-				// indexes beyond 57 are also visited.
+				// This loop runs over the 58 defined labels, indexes 0 to 57.
 				for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++) {
 					PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i].ToString() ,USA[i]);
 		   
@@ -829,7 +828,7 @@ case 2:
 		
 		public static bool[] UpdateLanguageComplete;
 		/// <summary>
-		/// Size used for every table. It must be at least 78, the number of dialogue entries.
+		/// Size used for every table but UN_KEY_COMMONLANG. It must be at least 78, the number of dialogue entries.
 		/// </summary>
 		public int IndexSize;		
 		

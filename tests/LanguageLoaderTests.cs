@@ -79,6 +79,7 @@ public class LanguageLoaderTests {
 	{
 		Start();
 		Frame();
+		Assert.Equal("Play", PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Options", PlayerPrefs.GetString("LANG3"));
 		Assert.Equal("Total Score", PlayerPrefs.GetString("LANG99"));
 		Assert.Equal(LanguageLoader.USA_Dialogs[21], PlayerPrefs.GetString("3DialogGet0"));
@@ -93,10 +94,12 @@ public class LanguageLoaderTests {
 		Start();
 		Frame();
 		Switch(2);
+		Assert.Equal("Jugar", PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Opciones", PlayerPrefs.GetString("LANG3"));
 		Assert.Equal("0", PlayerPrefs.GetString("Dialogterm0"));
 		Assert.Equal(2, PlayerPrefs.GetInt("SelectedLanuuage"));
 		Switch(3);
+		Assert.Equal("Jogar", PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Som", PlayerPrefs.GetString("LANG9"));
 		Assert.Equal(3, PlayerPrefs.GetInt("SelectedLanuuage"));
 	}
