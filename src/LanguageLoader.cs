@@ -677,14 +677,14 @@ public class LanguageLoader : MonoBehaviour {
 		
 		// Counts for scenes 11 to 18 follow the same rule. Scene 11 has indexes 10 and 11, which
 		// is 2, and scene 18 has indexes 72 to 77, which is 6.
-		PlayerPrefs.SetInt("GetTotalDialog11",(2));
-		PlayerPrefs.SetInt("GetTotalDialog12",(2));
-		PlayerPrefs.SetInt("GetTotalDialog13",(3));
-		PlayerPrefs.SetInt("GetTotalDialog14",(3));
-		PlayerPrefs.SetInt("GetTotalDialog15",(3));
-		PlayerPrefs.SetInt("GetTotalDialog16",(2));
-		PlayerPrefs.SetInt("GetTotalDialog17",(4));
-		PlayerPrefs.SetInt("GetTotalDialog18",(6));
+		PlayerPrefs.SetInt("GetTotalDialog11",2);
+		PlayerPrefs.SetInt("GetTotalDialog12",2);
+		PlayerPrefs.SetInt("GetTotalDialog13",3);
+		PlayerPrefs.SetInt("GetTotalDialog14",3);
+		PlayerPrefs.SetInt("GetTotalDialog15",3);
+		PlayerPrefs.SetInt("GetTotalDialog16",2);
+		PlayerPrefs.SetInt("GetTotalDialog17",4);
+		PlayerPrefs.SetInt("GetTotalDialog18",6);
 		
 		// Defult Selection
 		
